@@ -48,14 +48,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.BizPeri.Windows.Control.IKTextButton tbNo;
         private Infoking.BizPeri.Windows.Control.IKDateTimeText dttCreateDate;
         private Infoking.BizPeri.Windows.Control.IKDateTimePause dtpIsSuspend;
-        private Infoking.Common.Windows.Control.IKLabel ikLabel1;
-        private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+        private Infoking.Common.Windows.Control.IKLabel lbTel;
+        private Infoking.Common.Windows.Control.IKLabel lbFax;
         private Infoking.Common.Windows.Control.IKTextBox txtFax;
         private Infoking.Common.Windows.Control.IKTextBox txtTel;
         private Infoking.BizPeri.Windows.Control.IKCountryCombo cbCountry;
         private Infoking.BizPeri.Windows.Control.IKDateTimeText dttMendeDate;
-        private Infoking.Common.Windows.Control.IKLabel ikLabel5;
-        private Infoking.Common.Windows.Control.IKLabel ikLabel6;
+        private Infoking.Common.Windows.Control.IKLabel lbMendDate;
+        private Infoking.Common.Windows.Control.IKLabel lbMender;
         private Infoking.Common.Windows.Control.IKTextBox txtMender;
         private Infoking.Common.Windows.Control.IKTextBox txtBank;
         private Infoking.BizPeri.Windows.Control.IKDataGridEx dgCompany;
@@ -123,13 +123,13 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.tbDetail = new Infoking.Common.Windows.Control.IKTabControl();
             this.tpBasicInfo = new System.Windows.Forms.TabPage();
-            this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
-            this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbMendDate = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbMender = new Infoking.Common.Windows.Control.IKLabel();
             this.txtMender = new Infoking.Common.Windows.Control.IKTextBox();
             this.txtTel = new Infoking.Common.Windows.Control.IKTextBox();
             this.txtFax = new Infoking.Common.Windows.Control.IKTextBox();
-            this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
-            this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbFax = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbTel = new Infoking.Common.Windows.Control.IKLabel();
             this.cbCountry = new Infoking.BizPeri.Windows.Control.IKCountryCombo();
             this.tpInvoice = new System.Windows.Forms.TabPage();
             this.txtInvoiceAddress = new Infoking.Common.Windows.Control.IKTextBox();
@@ -356,13 +356,13 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             this.tpBasicInfo.BackColor = System.Drawing.Color.Lavender;
             this.tpBasicInfo.Controls.Add(this.dttMendeDate);
-            this.tpBasicInfo.Controls.Add(this.ikLabel5);
-            this.tpBasicInfo.Controls.Add(this.ikLabel6);
+            this.tpBasicInfo.Controls.Add(this.lbMendDate);
+            this.tpBasicInfo.Controls.Add(this.lbMender);
             this.tpBasicInfo.Controls.Add(this.txtMender);
             this.tpBasicInfo.Controls.Add(this.txtTel);
             this.tpBasicInfo.Controls.Add(this.txtFax);
-            this.tpBasicInfo.Controls.Add(this.ikLabel2);
-            this.tpBasicInfo.Controls.Add(this.ikLabel1);
+            this.tpBasicInfo.Controls.Add(this.lbFax);
+            this.tpBasicInfo.Controls.Add(this.lbTel);
             this.tpBasicInfo.Controls.Add(this.dtpIsSuspend);
             this.tpBasicInfo.Controls.Add(this.cbCountry);
             this.tpBasicInfo.Controls.Add(this.dttCreateDate);
@@ -382,25 +382,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.tpBasicInfo.TabIndex = 0;
             this.tpBasicInfo.Text = "基本资料";
             // 
-            // ikLabel5
+            // lbMendDate
             // 
-            this.ikLabel5.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.ikLabel5.Location = new System.Drawing.Point(244, 168);
-            this.ikLabel5.Name = "ikLabel5";
-            this.ikLabel5.Size = new System.Drawing.Size(120, 16);
-            this.ikLabel5.TabIndex = 18;
-            this.ikLabel5.Text = "最后修改日期：";
-            this.ikLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbMendDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbMendDate.Location = new System.Drawing.Point(244, 168);
+            this.lbMendDate.Name = "lbMendDate";
+            this.lbMendDate.Size = new System.Drawing.Size(120, 16);
+            this.lbMendDate.TabIndex = 18;
+            this.lbMendDate.Text = "最后修改日期：";
+            this.lbMendDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // ikLabel6
+            // lbMender
             // 
-            this.ikLabel6.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.ikLabel6.Location = new System.Drawing.Point(8, 168);
-            this.ikLabel6.Name = "ikLabel6";
-            this.ikLabel6.Size = new System.Drawing.Size(92, 16);
-            this.ikLabel6.TabIndex = 16;
-            this.ikLabel6.Text = "最后修改人：";
-            this.ikLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbMender.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbMender.Location = new System.Drawing.Point(8, 168);
+            this.lbMender.Name = "lbMender";
+            this.lbMender.Size = new System.Drawing.Size(92, 16);
+            this.lbMender.TabIndex = 16;
+            this.lbMender.Text = "最后修改人：";
+            this.lbMender.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // txtMender
             // 
@@ -429,25 +429,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtFax.TabIndex = 7;
             this.txtFax.Text = "";
             // 
-            // ikLabel2
+            // lbFax
             // 
-            this.ikLabel2.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.ikLabel2.Location = new System.Drawing.Point(292, 44);
-            this.ikLabel2.Name = "ikLabel2";
-            this.ikLabel2.Size = new System.Drawing.Size(72, 16);
-            this.ikLabel2.TabIndex = 6;
-            this.ikLabel2.Text = "传真：";
-            this.ikLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbFax.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbFax.Location = new System.Drawing.Point(292, 44);
+            this.lbFax.Name = "lbFax";
+            this.lbFax.Size = new System.Drawing.Size(72, 16);
+            this.lbFax.TabIndex = 6;
+            this.lbFax.Text = "传真：";
+            this.lbFax.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // ikLabel1
+            // lbTel
             // 
-            this.ikLabel1.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.ikLabel1.Location = new System.Drawing.Point(40, 44);
-            this.ikLabel1.Name = "ikLabel1";
-            this.ikLabel1.Size = new System.Drawing.Size(60, 16);
-            this.ikLabel1.TabIndex = 4;
-            this.ikLabel1.Text = "电话：";
-            this.ikLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbTel.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbTel.Location = new System.Drawing.Point(40, 44);
+            this.lbTel.Name = "lbTel";
+            this.lbTel.Size = new System.Drawing.Size(60, 16);
+            this.lbTel.TabIndex = 4;
+            this.lbTel.Text = "电话：";
+            this.lbTel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // cbCountry
             // 
