@@ -29,7 +29,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKLabel lbInvoiceAdd;
         private Infoking.Common.Windows.Control.IKLabel lbInvoiceHead;
         private Infoking.Common.Windows.Control.IKLabel lbTaxNo;
-        private Infoking.Common.Windows.Control.IKLabel lbBandAccount;
+        private Infoking.Common.Windows.Control.IKLabel lbBankAccount;
         private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
         private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
         private System.Windows.Forms.Panel panel1;
@@ -136,7 +136,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtInvoiceTitle = new Infoking.Common.Windows.Control.IKTextBox();
             this.txtRevenueRegisterNo = new Infoking.Common.Windows.Control.IKTextBox();
             this.txtAccount = new Infoking.Common.Windows.Control.IKTextBox();
-            this.lbBandAccount = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbBankAccount = new Infoking.Common.Windows.Control.IKLabel();
             this.lbTaxNo = new Infoking.Common.Windows.Control.IKLabel();
             this.lbInvoiceHead = new Infoking.Common.Windows.Control.IKLabel();
             this.lbInvoiceAdd = new Infoking.Common.Windows.Control.IKLabel();
@@ -465,7 +465,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.tpInvoice.Controls.Add(this.txtInvoiceTitle);
             this.tpInvoice.Controls.Add(this.txtRevenueRegisterNo);
             this.tpInvoice.Controls.Add(this.txtAccount);
-            this.tpInvoice.Controls.Add(this.lbBandAccount);
+            this.tpInvoice.Controls.Add(this.lbBankAccount);
             this.tpInvoice.Controls.Add(this.lbTaxNo);
             this.tpInvoice.Controls.Add(this.lbInvoiceHead);
             this.tpInvoice.Controls.Add(this.lbInvoiceAdd);
@@ -510,15 +510,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtAccount.TabIndex = 3;
             this.txtAccount.Text = "";
             // 
-            // lbBandAccount
+            // lbBankAccount
             // 
-            this.lbBandAccount.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbBandAccount.Location = new System.Drawing.Point(24, 44);
-            this.lbBandAccount.Name = "lbBandAccount";
-            this.lbBandAccount.Size = new System.Drawing.Size(80, 16);
-            this.lbBandAccount.TabIndex = 2;
-            this.lbBandAccount.Text = "银行帐号：";
-            this.lbBandAccount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbBankAccount.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbBankAccount.Location = new System.Drawing.Point(24, 44);
+            this.lbBankAccount.Name = "lbBankAccount";
+            this.lbBankAccount.Size = new System.Drawing.Size(80, 16);
+            this.lbBankAccount.TabIndex = 2;
+            this.lbBankAccount.Text = "银行帐号：";
+            this.lbBankAccount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbTaxNo
             // 
