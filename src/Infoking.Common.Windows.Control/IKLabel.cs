@@ -19,9 +19,10 @@ namespace Infoking.Common.Windows.Control
 			{
 				Rectangle line = ClientRectangle;
 				line.Inflate(0, (Font.Height - line.Height + 1) / 2);
-				int align = (int)TextAlign;
+				const ContentAlignment right = ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight;
+				const ContentAlignment center = ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter;
 				TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter
-					| ((align & 0x444) != 0 ? TextFormatFlags.Right : (align & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
+					| ((TextAlign & right) != 0 ? TextFormatFlags.Right : (TextAlign & center) != 0 ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left);
 				TextRenderer.DrawText(e.Graphics, Text, Font, line, ForeColor, flags);
 			}
 		}
